@@ -1,0 +1,5 @@
+namespace FensaZa;
+
+public class MainPage : ContentPage
+{
+}
