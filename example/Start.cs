@@ -5,7 +5,7 @@ using Microsoft.Extensions.DependencyInjection;
 
 var app = MauiProgram.CreateMauiApp().Services.GetRequiredService<IApplication>();
 var shell = (Shell)((Window)app.CreateWindow(null)).Page!;
-var content = (ShellContent)shell.Items[0].Items[0].Items[0];
+var content = shell.Items[0].Items[0].Items[0];
 // As the shell renderer does when the item is first shown.
 var page = (Page)content.ContentTemplate.CreateContent();
 content.Content = page;

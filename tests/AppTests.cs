@@ -11,7 +11,7 @@ public class StartTests
     {
         var app = MauiProgram.CreateMauiApp().Services.GetRequiredService<IApplication>();
         var shell = Assert.IsType<AppShell>(((Window)app.CreateWindow(null)).Page);
-        var content = (ShellContent)shell.Items[0].Items[0].Items[0];
+        var content = shell.Items[0].Items[0].Items[0];
         Assert.Equal("MainPage", content.Route);
         var page = Assert.IsType<MainPage>(content.ContentTemplate.CreateContent());
         content.Content = page;
